@@ -10,8 +10,6 @@ using ParametersManager.Valorizations.Attributes;
 using ParametersManager.Valorizations.Attributes.Enum;
 using Ps2ParametersManager;
 using ParametersManager.Architecture;
-using Services.Exceptions;
-using Utilities.Logging;
 
 namespace MonitoringIOLibrary
 {
@@ -788,6 +786,14 @@ namespace MonitoringIOLibrary
                 panelName = MonitoringIOExtendedPanel;
             }
             return panelName;
+        }
+
+        /// <summary>
+        /// The attribute that the label is linked to, or null for a label with no link.
+        /// </summary>
+        private IAttribute GetAttributeValue(Label label)
+        {
+            return Linker.GetLinkedAttribute(label);
         }
 
         private void UpdateDisplayValue(ref string displayValue, Label labelName, ref IAttribute attribute)
