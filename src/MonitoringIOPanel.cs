@@ -364,6 +364,22 @@ namespace MonitoringIOLibrary
             OCTValueValueChanged();
         }
 
+        /// <summary>
+        /// Overridden link notification: shows the linked attribute on its label, then colours
+        /// the label's row from the text shown.
+        /// </summary>
+        /// <param name="objectId">The linked label</param>
+        /// <param name="newValue">The label's attribute</param>
+        protected override void NotificationLinkedDataHasChanged(object objectId, object newValue)
+        {
+            Label label = (Label)objectId;
+            IAttribute attribute = newValue as IAttribute;
+            string displayValue = string.Empty;
+            UpdateDisplayValue(ref displayValue, label, ref attribute);
+            label.Text = displayValue;
+            UpdateColor(displayValue, label.Name);
+        }
+
          /// <summary>
         /// Overridden OnLoad method. Code is added here to explicitly start the MonitoringIOService
         /// </summary>
