@@ -342,6 +342,7 @@ namespace MonitoringIOLibrary
             base.DestroyLayout();
             // Also removes the attribute event handlers added in BuildLayout and OnLoad.
             UnRegisterLinks();
+            StopOperateMonitoringService();
         }
 
         /// <summary>
