@@ -938,6 +938,9 @@ namespace MonitoringIOLibrary
                             label.Text = displayValue;
                             ColorUpdateBasedonBitLabels(displayValue, panelName, updateLabel);
                         }
+                        // The offline branch also forced the power indicator to "0", so it is
+                        // re-read from the status and the drive state.
+                        UpdatePwrLabel();
                     }
                 }
             }

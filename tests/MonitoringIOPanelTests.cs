@@ -169,6 +169,9 @@ namespace MonitoringIOLibrary.Tests
             Set(ConnexionStatus, "OFFLINE");
             Assert.AreEqual("0", Find("PWRBitLabel").Text);
             Assert.AreEqual(Color.Silver, Find("PWRLabel").BackColor);
+            Set(ConnexionStatus, "ONLINE");
+            Assert.AreEqual("1", Find("PWRBitLabel").Text);
+            Assert.AreEqual(Color.LawnGreen, Find("PWRLabel").BackColor);
         }
         #endregion
     }
