@@ -775,7 +775,7 @@ namespace MonitoringIOLibrary
             MonitoringIOMainPanel.Controls.Add(AI2UnitLabel);
             MonitoringIOMainPanel.MaximumSize = new System.Drawing.Size(750, 654);
             MonitoringIOMainPanel.Name = "MonitoringIOMainPanel";
-            MonitoringIOMainPanel.SizeChanged += new System.EventHandler(panel1_SizeChanged);
+            MonitoringIOMainPanel.SizeChanged += new System.EventHandler(MonitoringIOMainPanel_SizeChanged);
             // 
             // AO1ValueLabel
             // 

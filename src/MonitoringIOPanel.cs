@@ -388,13 +388,13 @@ namespace MonitoringIOLibrary
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            // deviceBrick must be set before IntializeIOParameters, whose initial tab check may
+            // deviceBrick must be set before InitializeIOParameters, whose initial tab check may
             // start the service through it.
             RetrieveDeviceBrick();
-            IntializeIOParameters();
+            InitializeIOParameters();
         }
 
-        private void IntializeIOParameters()
+        private void InitializeIOParameters()
         {
             string synchronizedParameterPath = kernel.DomainId
                                               + _ExtraDataPath
@@ -1205,7 +1205,7 @@ namespace MonitoringIOLibrary
         private IDeviceBrick deviceBrick = null;
         #endregion
 
-        private void panel1_SizeChanged(object sender, EventArgs e)
+        private void MonitoringIOMainPanel_SizeChanged(object sender, EventArgs e)
         {
 
         }
