@@ -221,7 +221,7 @@ namespace MonitoringIOLibrary
                 activeTabAttribute.ValueChanged -= ActiveTabAttributeValueChanged;
             }            
             // Detaches the analog type handlers added at the end of UpdateUnitLabels.
-            UpdateUnitVisibility(false);
+            RegisterAnalogTypeEvents(false);
 
         }
 
@@ -357,12 +357,12 @@ namespace MonitoringIOLibrary
             InitializePathVariables();
             InitializeAttributes();
             // Needs the O1CT and O2CT attributes from InitializeAttributes. It only subscribes;
-            // the initial visibility is set by OCTValueValueChanged at the end.
-            UpdatePanelVisibility();
+            // the initial visibility is set by UpdateOptionBoardPanels at the end.
+            RegisterOptionBoardEvents();
             // Reads the seven analog type attributes, so it must follow InitializeAttributes.
             UpdateUnitLabels();
             RegisterLinks();
-            OCTValueValueChanged();
+            UpdateOptionBoardPanels();
         }
 
         /// <summary>
@@ -560,43 +560,43 @@ namespace MonitoringIOLibrary
         private const string _EXTNOPTBOARD = "IOED";
         private const string _BASICOPTBOARD = "IOBA";
 
-        private void UpdatePanelVisibility()
+        private void RegisterOptionBoardEvents()
         {
             attribO1CTValue.ValueChanged += OnOCTValue_ValueChanged;
             attribO2CTValue.ValueChanged += OnOCTValue_ValueChanged;
             
         }
 
-        private void UpdateUnitVisibility(bool value)
+        private void RegisterAnalogTypeEvents(bool register)
         {
-            if (value == true)
+            if (register == true)
             {
-                attribAI1TValue.ValueChanged += OnAttribValueChanged;
-                attribAI2TValue.ValueChanged += OnAttribValueChanged;
-                attribAI3TValue.ValueChanged += OnAttribValueChanged;
-                attribAI4TValue.ValueChanged += OnAttribValueChanged;          
-                attribAO1TValue.ValueChanged += OnAttribValueChanged;
-                attribAO2TValue.ValueChanged += OnAttribValueChanged;
-                attribAO3TValue.ValueChanged += OnAttribValueChanged;
+                attribAI1TValue.ValueChanged += OnAnalogTypeValueChanged;
+                attribAI2TValue.ValueChanged += OnAnalogTypeValueChanged;
+                attribAI3TValue.ValueChanged += OnAnalogTypeValueChanged;
+                attribAI4TValue.ValueChanged += OnAnalogTypeValueChanged;          
+                attribAO1TValue.ValueChanged += OnAnalogTypeValueChanged;
+                attribAO2TValue.ValueChanged += OnAnalogTypeValueChanged;
+                attribAO3TValue.ValueChanged += OnAnalogTypeValueChanged;
             }
             else
             {
-                attribAI1TValue.ValueChanged -= OnAttribValueChanged;
-                attribAI2TValue.ValueChanged -= OnAttribValueChanged;
-                attribAI3TValue.ValueChanged -= OnAttribValueChanged;
-                attribAI4TValue.ValueChanged -= OnAttribValueChanged;
-                attribAO1TValue.ValueChanged -= OnAttribValueChanged;
-                attribAO2TValue.ValueChanged -= OnAttribValueChanged;
-                attribAO3TValue.ValueChanged -= OnAttribValueChanged;
+                attribAI1TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAI2TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAI3TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAI4TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAO1TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAO2TValue.ValueChanged -= OnAnalogTypeValueChanged;
+                attribAO3TValue.ValueChanged -= OnAnalogTypeValueChanged;
             }
         }
 
         private void OnOCTValue_ValueChanged(object sender, IAttribute attribute)
         {
-            OCTValueValueChanged();
+            UpdateOptionBoardPanels();
         }
 
-        private void OCTValueValueChanged()
+        private void UpdateOptionBoardPanels()
         {
             // Each option-board panel is shown when either slot reports its code, so both panels
             // can be visible at once, or neither when no code matches.
@@ -644,7 +644,7 @@ namespace MonitoringIOLibrary
         {
             string updateLabel = UpdateLabelName(labelName);
 
-            Panel panelName = CheckAndUpdatePanelName(labelName);  
+            Panel panelName = GetPanelOfLabel(labelName);  
             // PRABitLabel is excluded from bit-label colouring by name. Colouring goes only by
             // name suffix, so a new label must end in "BitLabel", "ValueLabel" or "Value" to be
             // coloured at all.
@@ -785,7 +785,7 @@ namespace MonitoringIOLibrary
             return updateLabel;
         }
  
-        private Panel CheckAndUpdatePanelName(string labelName)
+        private Panel GetPanelOfLabel(string labelName)
         {
             Panel panelName = null;
             // Panels are searched main first, then basic. A name found in neither is taken to be
@@ -839,13 +839,13 @@ namespace MonitoringIOLibrary
                 {
                     if (attribute is BooleanAttribute)
                     {
-                        UpdateDispValueAsBoolean(ref displayValue, ref attribute);
+                        UpdateDispAsInvertedBoolean(ref displayValue, ref attribute);
                     }
                 }
             }
         }
 
-        private void OnAttribValueChanged(object sender, IAttribute attribute)
+        private void OnAnalogTypeValueChanged(object sender, IAttribute attribute)
         {
             UpdateUnitLabels(attribute);
         }
@@ -934,7 +934,7 @@ namespace MonitoringIOLibrary
                             string displayValue = string.Empty;
                             string updateLabel = UpdateLabelName(label.Name);
                             attribute = GetAttributeValue(label);
-                            UpdateDispValueAsBoolean(ref displayValue, ref attribute);
+                            UpdateDispAsInvertedBoolean(ref displayValue, ref attribute);
                             label.Text = displayValue;
                             ColorUpdateBasedonBitLabels(displayValue, panelName, updateLabel);
                         }
@@ -1038,7 +1038,7 @@ namespace MonitoringIOLibrary
             }
             // Subscribes to type changes only after the labels are set.
             // UnRegisterEventSubscriptions removes these handlers.
-            UpdateUnitVisibility(true);
+            RegisterAnalogTypeEvents(true);
         }
         
         private void UpdatePwrLabel()
@@ -1104,7 +1104,7 @@ namespace MonitoringIOLibrary
             }
         }
 
-        private static void UpdateDispValueAsBoolean(ref string displayValue, ref IAttribute attribute)
+        private static void UpdateDispAsInvertedBoolean(ref string displayValue, ref IAttribute attribute)
         {
             if (attribute != null)
             {
