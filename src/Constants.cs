@@ -119,10 +119,7 @@ namespace MonitoringIOLibrary
 
         // Units
         public const string _VOLTS = "V";
-        /// <summary>
-        /// The unit shown is milliamps, whatever the constant name suggests.
-        /// </summary>
-        public const string _AMPS = "mA";
+        public const string _MILLIAMPS = "mA";
         public const string _UNIT = "U";
 
         //Column Unit

@@ -457,14 +457,14 @@ namespace MonitoringIOLibrary
         {
             // This flag holds whether the synchronized attribute reads "YES". When it does not,
             // tab changes neither start nor pause the service.
-            bool activeTabIsCommandPanel = (synchronizedAttribute != null &&
+            bool synchronized = (synchronizedAttribute != null &&
                 String.Equals(synchronizedAttribute.AsString(), SynchronizedYes));
 
-            if (activeTabIsCommandPanel && activeTabAttribute != null && activeTabAttribute.AsString().Equals(MonitoringTabName))
+            if (synchronized && activeTabAttribute != null && activeTabAttribute.AsString().Equals(MonitoringTabName))
             {
                 StartOperateMonitoringService();
             }
-            else if (activeTabIsCommandPanel)
+            else if (synchronized)
             {
                 PauseMonitoringIOService();
             }
@@ -644,25 +644,25 @@ namespace MonitoringIOLibrary
         {
             string updateLabel = UpdateLabelName(labelName);
 
-            Panel panelName = GetPanelOfLabel(labelName);  
+            Panel panel = GetPanelOfLabel(labelName);  
             // PRABitLabel is excluded from bit-label colouring by name. Colouring goes only by
             // name suffix, so a new label must end in "BitLabel", "ValueLabel" or "Value" to be
             // coloured at all.
             if (labelName != "PRABitLabel" && labelName.EndsWith("BitLabel"))
             {
-                ColorUpdateBasedonBitLabels(Value, panelName, updateLabel);
+                ColorUpdateBasedonBitLabels(Value, panel, updateLabel);
             }
             else if (labelName.EndsWith("ValueLabel"))
             {
-                ColorUpdateBasedonValueLabel(labelName, panelName, updateLabel);
+                ColorUpdateBasedonValueLabel(labelName, panel, updateLabel);
             }
             else if (labelName.EndsWith("Value"))
             {
-                ColorUpdateBasedonValue(labelName, panelName);
+                ColorUpdateBasedonValue(labelName, panel);
             }
         }
 
-        private static void ColorUpdateBasedonValue(string labelName, Panel panelName)
+        private static void ColorUpdateBasedonValue(string labelName, Panel panel)
         {
             // Reverses the naming rule. "LI3Value" (8 characters) minus 5 gives "LI3", then
             // "LI3BitLabel". Analog names such as "AI1Value" yield "AI1BitLabel", which no panel
@@ -670,93 +670,93 @@ namespace MonitoringIOLibrary
             string bitLabel = labelName.Substring(0, labelName.Length - 5);
             bitLabel += "BitLabel";
 
-            if (panelName.Controls.ContainsKey(bitLabel))
+            if (panel.Controls.ContainsKey(bitLabel))
             {
                 // A set bit gives green even when the text is "NO". A clear bit with "NO", or bit
                 // text other than "1" or "0", gives gray.
-                if (panelName.Controls[bitLabel].Text == "1")
+                if (panel.Controls[bitLabel].Text == "1")
                 {
-                    panelName.Controls[labelName].BackColor = Color.LawnGreen;
+                    panel.Controls[labelName].BackColor = Color.LawnGreen;
                 }
-                else if (panelName.Controls[bitLabel].Text == "0" && panelName.Controls[labelName].Text!= "NO")
+                else if (panel.Controls[bitLabel].Text == "0" && panel.Controls[labelName].Text!= "NO")
                 {
-                    panelName.Controls[labelName].BackColor = Color.Silver;
+                    panel.Controls[labelName].BackColor = Color.Silver;
                 }
                 else
                 {
-                    panelName.Controls[labelName].BackColor = Color.Gray;
+                    panel.Controls[labelName].BackColor = Color.Gray;
                 }
             }
             else
             {
-                if (panelName.Controls[labelName].Text == "NO")
+                if (panel.Controls[labelName].Text == "NO")
                 {
-                    panelName.Controls[labelName].BackColor = Color.Gray;
+                    panel.Controls[labelName].BackColor = Color.Gray;
                 }
                 else
                 {
-                    panelName.Controls[labelName].BackColor = Color.Silver;
+                    panel.Controls[labelName].BackColor = Color.Silver;
                 }
             }
         }      
 
-        private static void ColorUpdateBasedonValueLabel(string labelName, Panel panelName, string updateLabel)
+        private static void ColorUpdateBasedonValueLabel(string labelName, Panel panel, string updateLabel)
         {
             double valueLabel = 0;
             string text = "";
-            if (panelName.Controls.ContainsKey(labelName))
+            if (panel.Controls.ContainsKey(labelName))
             {
                 // The number is read from the ValueLabel text, but the colour goes on the matching
                 // Value control, which must exist in the same panel. If labelName is absent the
                 // text stays empty and does not parse. Unparseable text leaves the colour as it
                 // was, and zero or negative values count as inactive.
-                text = panelName.Controls[labelName].Text;
+                text = panel.Controls[labelName].Text;
             }
-            if (panelName.Controls[updateLabel].Text != "NO")
+            if (panel.Controls[updateLabel].Text != "NO")
             {
                 if (Double.TryParse(text, out valueLabel))
                 {
                     if (valueLabel <= 0)
                     {
-                        panelName.Controls[updateLabel].BackColor = Color.Silver;
+                        panel.Controls[updateLabel].BackColor = Color.Silver;
                     }
-                    else if (valueLabel > 0 && panelName.Controls[updateLabel].Text!="NO")
+                    else if (valueLabel > 0 && panel.Controls[updateLabel].Text!="NO")
                     {
-                        panelName.Controls[updateLabel].BackColor = Color.LawnGreen;
+                        panel.Controls[updateLabel].BackColor = Color.LawnGreen;
                     }
                 }
             }
             else
             {
-                panelName.Controls[updateLabel].BackColor = Color.Gray;
+                panel.Controls[updateLabel].BackColor = Color.Gray;
             }
         }
  
-        private void ColorUpdateBasedonBitLabels(string Value, Panel panelName, string updateLabel)
+        private void ColorUpdateBasedonBitLabels(string Value, Panel panel, string updateLabel)
         {
             // Values other than "1" and "0" leave the colour unchanged.
             if (Value == "1")
             {
-                if (panelName.Controls.ContainsKey(updateLabel))
+                if (panel.Controls.ContainsKey(updateLabel))
                 {
-                    panelName.Controls[updateLabel].BackColor = Color.LawnGreen;
+                    panel.Controls[updateLabel].BackColor = Color.LawnGreen;
                 }
             }
             else if (Value == "0")
             {
-                if (panelName.Controls.ContainsKey(updateLabel))
+                if (panel.Controls.ContainsKey(updateLabel))
                 {
-                    if (panelName.Controls[updateLabel].Text.Equals("NO"))
+                    if (panel.Controls[updateLabel].Text.Equals("NO"))
                     {
-                        panelName.Controls[updateLabel].BackColor = Color.Gray;
+                        panel.Controls[updateLabel].BackColor = Color.Gray;
                     }
-                    else if (panelName.Controls[updateLabel].Text.Equals("FLT") && attribHMIS.AsString().Equals("FLT"))
+                    else if (panel.Controls[updateLabel].Text.Equals("FLT") && attribHMIS.AsString().Equals("FLT"))
                     {
-                        panelName.Controls[updateLabel].BackColor = Color.Red;
+                        panel.Controls[updateLabel].BackColor = Color.Red;
                     }
                     else
                     {
-                        panelName.Controls[updateLabel].BackColor = Color.Silver;
+                        panel.Controls[updateLabel].BackColor = Color.Silver;
                     }             
                 }
             }
@@ -787,22 +787,22 @@ namespace MonitoringIOLibrary
  
         private Panel GetPanelOfLabel(string labelName)
         {
-            Panel panelName = null;
+            Panel panel = null;
             // Panels are searched main first, then basic. A name found in neither is taken to be
             // in the extended panel without a check.
             if (MonitoringIOMainPanel.Controls.ContainsKey(labelName))
             {
-                panelName = MonitoringIOMainPanel;
+                panel = MonitoringIOMainPanel;
             }
             else if (MonitoringIOBasicPanel.Controls.ContainsKey(labelName))
             {
-                panelName = MonitoringIOBasicPanel;
+                panel = MonitoringIOBasicPanel;
             }
             else
             {
-                panelName = MonitoringIOExtendedPanel;
+                panel = MonitoringIOExtendedPanel;
             }
-            return panelName;
+            return panel;
         }
 
         /// <summary>
@@ -813,7 +813,7 @@ namespace MonitoringIOLibrary
             return Linker.GetLinkedAttribute(label);
         }
 
-        private void UpdateDisplayValue(ref string displayValue, Label labelName, ref IAttribute attribute)
+        private void UpdateDisplayValue(ref string displayValue, Label label, ref IAttribute attribute)
         {
             if (attribute != null)
             {
@@ -821,7 +821,7 @@ namespace MonitoringIOLibrary
                 // labels (R1BBitLabel, R3BBitLabel, R4BBitLabel). While ONLINE they show the
                 // inverted bit, so a true bit reads "0". In that branch a non-Boolean attribute
                 // leaves displayValue unchanged.
-                if (!(labelName.Name.StartsWith("R") && labelName.Name.Contains("BB")
+                if (!(label.Name.StartsWith("R") && label.Name.Contains("BB")
                     && attribConStatus.AsString().Equals("ONLINE")))
                 {
 
@@ -832,7 +832,7 @@ namespace MonitoringIOLibrary
                     }
                     else
                     {
-                        UpdateDispAsString(ref displayValue, labelName, ref attribute);
+                        UpdateDispAsString(ref displayValue, label, ref attribute);
                     }
                 }
                 else
@@ -871,9 +871,9 @@ namespace MonitoringIOLibrary
             // Every top-level control must be a Panel and every child of those panels a Label.
             // Both foreach loops cast implicitly, so adding any other control type in the designer
             // throws InvalidCastException here.
-            foreach (Panel panelName in Controls)
+            foreach (Panel panel in Controls)
             {
-                foreach (Label label in panelName.Controls)
+                foreach (Label label in panel.Controls)
                 {
                     if (colorUpdate == true)
                     {
@@ -936,7 +936,7 @@ namespace MonitoringIOLibrary
                             attribute = GetAttributeValue(label);
                             UpdateDispAsInvertedBoolean(ref displayValue, ref attribute);
                             label.Text = displayValue;
-                            ColorUpdateBasedonBitLabels(displayValue, panelName, updateLabel);
+                            ColorUpdateBasedonBitLabels(displayValue, panel, updateLabel);
                         }
                         // The offline branch also forced the power indicator to "0", so it is
                         // re-read from the status and the drive state.
@@ -954,17 +954,17 @@ namespace MonitoringIOLibrary
             string labelName = attribute.Parent.Id;
             labelName = labelName.Substring(0, attribute.Parent.Id.Length - 1);
             labelName += "UnitLabel";
-            foreach (Panel panelName in Controls)
+            foreach (Panel panel in Controls)
             {
-                if (panelName.Controls.ContainsKey(labelName))
+                if (panel.Controls.ContainsKey(labelName))
                 {
                     if (attribute.AsString() != null && attribute.AsString().EndsWith("U"))
                     {
-                        panelName.Controls[labelName].Text = "V";
+                        panel.Controls[labelName].Text = "V";
                     }
                     else
                     {
-                        panelName.Controls[labelName].Text = "mA";
+                        panel.Controls[labelName].Text = "mA";
                     }
                 }
             }
@@ -1069,7 +1069,7 @@ namespace MonitoringIOLibrary
             }
         }
 
-        private static void UpdateDispAsString(ref string displayValue, Label labelName, ref IAttribute attribute)
+        private static void UpdateDispAsString(ref string displayValue, Label label, ref IAttribute attribute)
         {
             if (attribute != null)
             {
@@ -1088,9 +1088,9 @@ namespace MonitoringIOLibrary
             }
             else if(displayValue=="NO")
             {
-               labelName.BackColor = Color.Gray;
+               label.BackColor = Color.Gray;
             }
-            else if (labelName.Name.EndsWith("ValueLabel"))
+            else if (label.Name.EndsWith("ValueLabel"))
             {
                 double value = 0;
                 string defaultValue = displayValue;
@@ -1140,25 +1140,25 @@ namespace MonitoringIOLibrary
 
         private void UpdateUnitAttributes(string SourceConfig, string TargetConfig)
         {
-            IAttribute attribute = null;
-            IAttribute attribute1 = null;
-            String attributeValue = String.Empty;
-            String attributeValue1 = String.Empty;
+            IAttribute sourceAttribute = null;
+            IAttribute targetAttribute = null;
+            String sourceValue = String.Empty;
+            String targetValue = String.Empty;
 
             foreach (String tag in MonitoringIOValues.AnalogUnit)
             {
-                attribute = ElementPath.GetAttribute(CONST_PATH + SourceConfig + tag, kernel);
-                attribute1 = ElementPath.GetAttribute(CONST_PATH + TargetConfig + tag, kernel);
-                if ((attribute != null) && (attribute1 != null))
+                sourceAttribute = ElementPath.GetAttribute(CONST_PATH + SourceConfig + tag, kernel);
+                targetAttribute = ElementPath.GetAttribute(CONST_PATH + TargetConfig + tag, kernel);
+                if ((sourceAttribute != null) && (targetAttribute != null))
                 {
-                    attributeValue = attribute.AsString();
-                    attributeValue1 = attribute1.AsString();
+                    sourceValue = sourceAttribute.AsString();
+                    targetValue = targetAttribute.AsString();
                     // Copies each analog unit tag from the source to the target configuration only
                     // when both attributes exist and the target differs. A null target value is
                     // left alone.
-                    if (attributeValue1 != null && attributeValue1.Equals(attributeValue) == false)
+                    if (targetValue != null && targetValue.Equals(sourceValue) == false)
                     {
-                        attribute1.ChangeFromString(this, attributeValue);
+                        targetAttribute.ChangeFromString(this, sourceValue);
                     }
                 }
             }
