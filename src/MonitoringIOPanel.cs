@@ -1093,10 +1093,9 @@ namespace MonitoringIOLibrary
             else if (label.Name.EndsWith("ValueLabel"))
             {
                 double value = 0;
-                string defaultValue = displayValue;
                 // Scales by 1000 for display, e.g. "4500" shows as "4.5". When parsing fails,
                 // TryParse leaves value at 0, so unparseable text shows "0".
-                if (Double.TryParse(defaultValue, out value))
+                if (Double.TryParse(displayValue, out value))
                 {
                     value = value / 1000;
                 }
